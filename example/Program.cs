@@ -30,7 +30,7 @@ foreach (Type entity in entities)
     {
         if (property.GetCustomAttribute<NavigateAttribute>() is NavigateAttribute navigate)
         {
-            Type joined = navigate.NavigateType == NavigateType.OneToMany ? property.PropertyType.GetGenericArguments()[0] : property.PropertyType;
+            Type joined = property.PropertyType.GetGenericArguments()[0];
             Console.WriteLine($"{entity.Name}.{property.Name} -> {joined.Name}.{navigate.Name} = {navigate.Name2} ({navigate.NavigateType})");
         }
         if (property.GetCustomAttribute<CodeRuleAttribute>() is CodeRuleAttribute codeRule)

@@ -1,4 +1,5 @@
 using SqlSugar;
+using System.Collections.Generic;
 using DORDEBEX_Core.DB.Models;
 
 namespace ElmeLor.Models
@@ -68,10 +69,10 @@ namespace ElmeLor.Models
         public string? Remark { get; set; }
 
         /// <summary>
-        /// Matches a change record whose StockDetailId equals this Id; filled only when navigation
+        /// The change records whose StockDetailId equals this Id; filled only when navigation
         /// is included.
         /// </summary>
-        [Navigate(NavigateType.OneToOne, nameof(Dt_StockQuantityChangeRecord.StockDetailId), nameof(Id))]
-        public Dt_StockQuantityChangeRecord StockQuantityChangeRecord { get; set; }
+        [Navigate(NavigateType.OneToMany, nameof(Dt_StockQuantityChangeRecord.StockDetailId), nameof(Id))]
+        public List<Dt_StockQuantityChangeRecord> StockQuantityChangeRecord { get; set; }
     }
 }

@@ -41,9 +41,9 @@ namespace ElmeLor.Models
         public string Url { get; set; }
 
         /// <summary>
-        /// A 20-character limit fits an IPv4 address but not a full IPv6 address.
+        /// A 50-character limit fits an IPv4 address and a full IPv6 address.
         /// </summary>
-        [SugarColumn(ColumnDescription = "用户IP", IsNullable = true, Length = 20)]
+        [SugarColumn(ColumnDescription = "用户IP", IsNullable = true, Length = 50)]
         public string UserIP { get; set; }
 
         [SugarColumn(ColumnDescription = "用户名称", IsNullable = true, Length = 50)]

@@ -27,10 +27,10 @@ public class EntityMappingTests
     }
 
     [Fact]
-    public void StockLoadsItsDetailsAndEachDetailItsChangeRecord()
+    public void StockLoadsItsDetailsAndEachDetailItsChangeRecords()
     {
         AssertJoin(typeof(Dt_StockInfo), "Details", NavigateType.OneToMany, typeof(Dt_StockInfoDetail), "StockId", "Id");
-        AssertJoin(typeof(Dt_StockInfoDetail), "StockQuantityChangeRecord", NavigateType.OneToOne, typeof(Dt_StockQuantityChangeRecord), "StockDetailId", "Id");
+        AssertJoin(typeof(Dt_StockInfoDetail), "StockQuantityChangeRecord", NavigateType.OneToMany, typeof(Dt_StockQuantityChangeRecord), "StockDetailId", "Id");
     }
 
     [Fact]
@@ -94,7 +94,7 @@ public class EntityMappingTests
     {
         PropertyInfo navigation = owner.GetProperty(property)!;
         NavigateAttribute navigate = navigation.GetCustomAttribute<NavigateAttribute>()!;
-        Type target = navigateType == NavigateType.OneToMany ? navigation.PropertyType.GetGenericArguments().Single() : navigation.PropertyType;
+        Type target = navigation.PropertyType.GetGenericArguments().Single();
         Assert.Equal((navigateType, joined, joinedColumn, ownerColumn), (navigate.NavigateType, target, navigate.Name, navigate.Name2));
         Assert.NotNull(joined.GetProperty(joinedColumn)!.GetCustomAttribute<SugarColumnAttribute>());
         Assert.NotNull(owner.GetProperty(ownerColumn)!.GetCustomAttribute<SugarColumnAttribute>());

@@ -8,7 +8,6 @@ namespace SqlSugar;
 /// </summary>
 public enum NavigateType
 {
-    OneToOne,
     OneToMany
 }
 
